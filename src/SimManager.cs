@@ -1026,4 +1026,10 @@ public partial class SimManager : MonoBehaviour
 	UILabel share_TitleLabel;
 	[SerializeField]
 	UILabel share_DescriptionLabel;
+
+
+	void Awake()
+	{
+		instance = this;
+	}
 }
